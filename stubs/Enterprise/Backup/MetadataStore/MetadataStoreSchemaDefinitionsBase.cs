@@ -4,7 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using Enterprise.Common;
 using Enterprise.Common.Helpers;
 using Enterprise.Common.XmlSerialization;
 
@@ -29,8 +28,6 @@ namespace Enterprise.Backup.MetadataStore
             string payloadSchemaResourceName,
             IXmlSerializerProvider xmlSerializerProvider)
         {
-            Guard.CheckNotNull(xmlSerializerProvider, "xmlSerializerProvider");
-
             DatabaseSchemaDescription = xmlSerializerProvider.GetXmlSerializer<DatabaseSchemaDescription>().Deserialize(
                 EmbeddedResourcesHelper.GetEmbeddedStringResource(assembly, databaseSchemaDescriptionResourceName));
 

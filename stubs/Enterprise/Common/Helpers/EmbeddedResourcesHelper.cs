@@ -19,8 +19,6 @@ namespace Enterprise.Common.Helpers
         /// <exception cref="InvalidOperationException">The assembly holds no such resource.</exception>
         public static string GetEmbeddedStringResource(Assembly assembly, string name)
         {
-            Guard.CheckNotNull(assembly, "assembly");
-
             using (var stream = assembly.GetManifestResourceStream(name))
             {
                 if (stream == null)

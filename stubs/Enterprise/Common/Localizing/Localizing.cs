@@ -31,8 +31,6 @@ namespace Enterprise.Common.Localizing
         /// <param name="resourceManager">The resource manager of the translation file.</param>
         public StringsResourceProvider(ResourceManager resourceManager)
         {
-            Guard.CheckNotNull(resourceManager, "resourceManager");
-
             _resourceManager = resourceManager;
         }
 
