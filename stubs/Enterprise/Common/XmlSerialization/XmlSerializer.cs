@@ -1,7 +1,6 @@
 // Stands in for the maker's Enterprise framework (Enterprise.Common.XmlSerialization), which no registry serves: only what src/ calls.
 using System;
 using System.IO;
-using System.Xml;
 
 namespace Enterprise.Common.XmlSerialization
 {
@@ -72,7 +71,7 @@ namespace Enterprise.Common.XmlSerialization
                     return (T)_serializer.Deserialize(reader);
                 }
             }
-            catch (Exception exception) when (exception is InvalidOperationException || exception is XmlException)
+            catch (InvalidOperationException exception)
             {
                 var message = exception.InnerException == null
                     ? exception.Message
