@@ -1,5 +1,7 @@
 using System;
 using BackupServices.ClientFacade.QuarantineBackupMetadata;
+using Enterprise.Backup.MetadataStore;
+using Enterprise.Common.XmlSerialization;
 using Xunit;
 
 namespace BackupServices.ClientFacade.Tests
@@ -31,6 +33,18 @@ namespace BackupServices.ClientFacade.Tests
             Assert.Equal(expected, payload.Threat);
             Assert.Equal(@"Mailboxes\first\", payload.Path);
             Assert.Equal("From: sender@example.com" + Environment.NewLine + "To: first@example.com", payload.Headers);
+        }
+
+        [Fact]
+        public void NullHeadersOfAnAttachmentAreReadSerializedAndPrinted()
+        {
+            var parser = new TypedMetadataParser(new XmlSerializerProvider());
+            var payload = TypedMetadataParserTests.CreateFilledPayload();
+            payload.Headers = null;
+
+            Assert.Null(payload.Headers);
+            var parsed = parser.ParseTypedMetadata(new Metadata { Xml = parser.SerializeTypedMetadata(payload) }).Payload;
+            Assert.Equal(payload.ToString(), parsed.ToString());
         }
     }
 }

@@ -195,7 +195,7 @@ namespace BackupServices.ClientFacade.QuarantineBackupMetadata
         /// </summary>
         public string Headers
         {
-            get { return _headers.Split(new[] {'\r', '\n'}, StringSplitOptions.RemoveEmptyEntries).JoinToString(Environment.NewLine); }
+            get { return _headers?.Split(new[] {'\r', '\n'}, StringSplitOptions.RemoveEmptyEntries).JoinToString(Environment.NewLine); }
             set { _headers = value; }
         }
 
