@@ -15,7 +15,7 @@ namespace BackupServices.ClientFacade
         private const string ResourceNameWithSetupFolderPrefix = ResourceNamePrefix + "Setup.";
         private const string DatabaseSchemaDescriptionResourceName = "DatabaseSchemaDescription.xml";
         private const string PayloadSchemaResourceName = "PayloadSchema.xsd";
-        private const string DatabaseCreationSchemaResourceName = "DatabaseCreationScript.sql";
+        private const string DatabaseCreationScriptResourceName = "DatabaseCreationScript.sql";
 
         /// <summary>
         /// Initializes a new instance of the <see cref="ProductMetadataStoreSchemaDefinitions" /> class.
@@ -30,7 +30,7 @@ namespace BackupServices.ClientFacade
         {
             DatabaseCreationScript = EmbeddedResourcesHelper.GetEmbeddedStringResource(
                 Assembly.GetExecutingAssembly(),
-                ResourceNamePrefix + DatabaseCreationSchemaResourceName);
+                ResourceNamePrefix + DatabaseCreationScriptResourceName);
         }
 
         /// <summary>
